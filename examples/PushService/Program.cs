@@ -1,6 +1,6 @@
 // The app's part with the push library, through the stand-in host: the push switches on a Context,
-// the push service through PushServiceStub.AsInterface with a listener, and a push service written in
-// C# that a Java client calls through JNI.
+// the push service through PushServiceStub.AsInterface with a listener, a push service written in C#
+// that a Java client calls through JNI, and the light-app and Frontia listeners called both ways.
 using System;
 using System.Linq;
 using Android.Content;
@@ -8,11 +8,29 @@ using Android.OS;
 using Android.Runtime;
 using Com.Baidu.Android.Pushservice;
 using Com.Baidu.Android.Pushservice.Aidl;
+using Com.Baidu.Frontia;
+using Com.Baidu.Frontia.Api;
+using Com.Baidu.Frontia.Framework;
 
 class PrintingListener : PushServiceListenerStub {
 	public override void OnSubscribe (int p0, string p1) => Console.WriteLine ($"  listener: onSubscribe {p0} {p1}");
 	public override void OnUnsubscribe (int p0, string p1) => Console.WriteLine ($"  listener: onUnsubscribe {p0} {p1}");
 	public override void OnUnbindLight (int p0, string p1) => Console.WriteLine ($"  listener: onUnbindLight {p0} {p1}");
+}
+
+class Listeners : Java.Lang.Object, IPushLightappListener, IFrontiaPushListenerPushMessageListener, IModule {
+	public void InitialComplete (PushLightapp p0) => Console.WriteLine ($"  C# listener: initialComplete {JNIEnv.GetClassNameFromInstance (p0.Handle)}");
+	public void OnSubscribeResult (int p0, string p1) => Console.WriteLine ($"  C# listener: onSubscribeResult {p0} {p1}");
+	public void OnUnbindLightResult (int p0, string p1) => Console.WriteLine ($"  C# listener: onUnbindLightResult {p0} {p1}");
+	public void OnUnsubscribeResult (int p0, string p1) => Console.WriteLine ($"  C# listener: onUnsubscribeResult {p0} {p1}");
+	public void OnFailure (int p0, string p1) => Console.WriteLine ($"  C# listener: push message onFailure {p0} {p1}");
+	public void OnSuccess (string p0) => Console.WriteLine ($"  C# listener: push message onSuccess {p0}");
+	public void Init (string p0) => Console.WriteLine ($"  C# module: init {p0}");
+}
+
+class CommonListener : Java.Lang.Object, IFrontiaPushListenerCommonMessageListener {
+	public void OnCommonMessageFailure (int p0, string p1) => Console.WriteLine ($"  C# listener: common message onFailure {p0} {p1}");
+	public void OnCommonMessageSuccess () => Console.WriteLine ("  C# listener: common message onSuccess");
 }
 
 // A push service in C#: each member prints what it received and what it gives back.
@@ -52,6 +70,46 @@ static class Program {
 		Switches ();
 		UsePushService ();
 		ServePushService ();
+		CallListeners ();
+	}
+
+	// What the SDK's Java code does: finds the method on the Java interface and calls it on the object.
+	static void JavaCalls (IJavaObject target, string iface, string name, string signature, params JValue[] args)
+	{
+		JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass (iface), name, signature), args);
+	}
+
+	static IntPtr NewJavaObject (string className)
+	{
+		var cls = JNIEnv.FindClass (className);
+		var ctor = JNIEnv.GetMethodID (cls, "<init>", "()V");
+		var instance = JNIEnv.StartCreateInstance (cls, ctor);
+		JNIEnv.FinishCreateInstance (instance, cls, ctor);
+		return instance;
+	}
+
+	static void CallListeners ()
+	{
+		Console.WriteLine ("== listeners called from Java");
+		const string Lightapp = "com/baidu/android/pushservice/IPushLightappListener", Frontia = "com/baidu/frontia/api/FrontiaPushListener$";
+		var listeners = new Listeners ();
+		var common = new CommonListener ();
+		var app = JNIEnv.NewString ("news");
+		JavaCalls (listeners, Lightapp, "onSubscribeResult", "(ILjava/lang/String;)V", new JValue (FrontiaError.NoError), new JValue (app));
+		JavaCalls (listeners, Lightapp, "onUnsubscribeResult", "(ILjava/lang/String;)V", new JValue (FrontiaError.NoError), new JValue (app));
+		JavaCalls (listeners, Lightapp, "onUnbindLightResult", "(ILjava/lang/String;)V", new JValue (FrontiaError.ErrorAppIdEmpty), new JValue (app));
+		JavaCalls (listeners, Lightapp, "initialComplete", "(Lcom/baidu/android/pushservice/PushLightapp;)V", new JValue (NewJavaObject ("com/baidu/android/pushservice/PushLightapp")));
+		JavaCalls (common, Frontia + "CommonMessageListener", "onFailure", "(ILjava/lang/String;)V", new JValue (FrontiaError.ErrorNetwork), new JValue (app));
+		JavaCalls (common, Frontia + "CommonMessageListener", "onSuccess", "()V");
+		JavaCalls (listeners, Frontia + "PushMessageListener", "onFailure", "(ILjava/lang/String;)V", new JValue (FrontiaError.ErrorParam), new JValue (app));
+		JavaCalls (listeners, Frontia + "PushMessageListener", "onSuccess", "(Ljava/lang/String;)V", new JValue (app));
+		JavaCalls (listeners, "com/baidu/frontia/framework/IModule", "init", "(Ljava/lang/String;)V", new JValue (app));
+
+		Console.WriteLine ("== a Java light-app listener called from C#");
+		var java = Java.Lang.Object.GetObject<IPushLightappListener> (NewJavaObject ("stubs/baidu/RecordingListener"), JniHandleOwnership.TransferLocalRef);
+		java.OnSubscribeResult (FrontiaError.NoError, "weather");
+		java.OnUnbindLightResult (FrontiaError.ErrorBdussIsInvalid, "weather");
+		Console.WriteLine ($"the Java listener got: {java}");
 	}
 
 	static void Switches ()

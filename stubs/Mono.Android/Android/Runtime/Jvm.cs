@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
 namespace Android.Runtime {
@@ -220,11 +219,7 @@ namespace Android.Runtime {
 				var connector = Connector (target.Class.ManagedType, id.Name, id.Signature);
 				if (connector != null) {
 					var jni = new object [] { JNIEnv.Handle, self }.Concat (args.Select ((a, i) => FromJValue (kinds [i], a, false)));
-					try {
-						return connector.DynamicInvoke (jni.ToArray ());
-					} catch (TargetInvocationException e) {
-						ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-					}
+					return connector.Method.Invoke (connector.Target, BindingFlags.DoNotWrapExceptions, null, jni.ToArray (), null);
 				}
 			}
 			var result = Run (target, cls ?? (target == null ? id.Class : target.Class), (target == null ? "static " : "") + id.Name, id.Signature,

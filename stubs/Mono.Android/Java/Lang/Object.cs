@@ -87,7 +87,8 @@ namespace Java.Lang {
 				type = Wrapper (c.ManagedType ?? Java.Interop.TypeManager.GetJavaToManagedType (c.Name) ?? Jvm.Registered (c.Name, r => true));
 			if (type == null || !typeof (T).IsAssignableFrom (type))
 				type = Wrapper (typeof (T)) ?? typeof (T);
-			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions,
+					null, new object [] { handle, transfer }, null);
 		}
 
 		static Type Wrapper (Type type)
