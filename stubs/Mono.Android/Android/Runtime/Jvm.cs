@@ -72,8 +72,7 @@ namespace Android.Runtime {
 				.Method ("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", (self, a) => false);
 			Define ("android/os/Parcel", "java/lang/Object")
 				.Method ("static obtain", "()Landroid/os/Parcel;", (self, a) => new JavaObject (classes ["android/os/Parcel"], new Queue<string> ()));
-			Define ("android/os/Bundle", "java/lang/Object")
-				.Method ("<init>", "()V", (self, a) => self.State = new Dictionary<string, string> ());
+			Define ("android/os/Bundle", "java/lang/Object");
 			Define ("android/content/Context", "java/lang/Object")
 				.Method ("<init>", "()V", (self, a) => self.State = new Dictionary<string, string> ());
 			DefineBaidu ();
