@@ -35,6 +35,14 @@ namespace Android.Runtime {
 		{
 			return Messages.Where (m => m.App == app.Id && m.Type == (int) a [1]);
 		}
+
+		// Marks the unread ones read; gives how many were.
+		public static int MarkRead (IEnumerable<PushMessage> messages)
+		{
+			var unread = messages.Where (m => !m.Read).ToList ();
+			unread.ForEach (m => m.Read = true);
+			return unread.Count;
+		}
 	}
 
 	static partial class Jvm {
@@ -134,9 +142,9 @@ namespace Android.Runtime {
 					return true;
 				}, false))
 				.Method ("getUnreadMsgNumber", "(Ljava/lang/String;I)I", OnApp ((state, app, a) => state.Of (app, a).Count (m => !m.Read), -1))
-				.Method ("setAllMsgRead", "(Ljava/lang/String;I)I", OnApp ((state, app, a) => state.Of (app, a).Where (m => !m.Read).ToList ().Count (m => m.Read = true), -1))
-				.Method ("deleteAllMsg", "(Ljava/lang/String;I)I", OnApp ((state, app, a) => state.Messages.RemoveAll (m => m.App == app.Id && m.Type == (int) a [1]), -1))
-				.Method ("setMsgRead", "(Ljava/lang/String;)I", (self, a) => ((PushState) self.State).Messages.Where (m => m.Id == (string) a [0] && !m.Read).ToList ().Count (m => m.Read = true))
+				.Method ("setAllMsgRead", "(Ljava/lang/String;I)I", OnApp ((state, app, a) => PushState.MarkRead (state.Of (app, a)), -1))
+				.Method ("deleteAllMsg", "(Ljava/lang/String;I)I", OnApp ((state, app, a) => state.Messages.RemoveAll (state.Of (app, a).ToList ().Contains), -1))
+				.Method ("setMsgRead", "(Ljava/lang/String;)I", (self, a) => PushState.MarkRead (((PushState) self.State).Messages.Where (m => m.Id == (string) a [0])))
 				.Method ("deleteMsg", "(Ljava/lang/String;)I", (self, a) => ((PushState) self.State).Messages.RemoveAll (m => m.Id == (string) a [0]))
 				.Method ("updateBlacklist", "(Ljava/lang/String;Ljava/lang/String;I)Z", OnApp ((state, app, a) => {
 					app.Blacklist [(string) a [1]] = (int) a [2];

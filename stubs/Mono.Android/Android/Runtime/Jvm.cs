@@ -239,8 +239,14 @@ namespace Android.Runtime {
 		{
 			var kinds = Kinds (signature);
 			var refs = new List<IntPtr> { NewRef (self), MethodId (self.Class, name, signature) };
-			var values = args.Select ((a, i) => kinds [i] == 'L' ? new JValue (refs.AddAndGet (NewRef (a)))
-					: a is bool b ? new JValue (b) : new JValue (Convert.ToInt64 (a))).ToArray ();
+			var values = new JValue [args.Length];
+			for (int i = 0; i < args.Length; i++) {
+				if (kinds [i] == 'L') {
+					refs.Add (NewRef (args [i]));
+					values [i] = new JValue (refs [refs.Count - 1]);
+				} else
+					values [i] = args [i] is bool b ? new JValue (b) : new JValue (Convert.ToInt64 (args [i]));
+			}
 			var result = Invoke (refs [0], cls, refs [1], values);
 			refs.ForEach (DeleteRef);
 			if (kinds [kinds.Count - 1] != 'L')
@@ -248,12 +254,6 @@ namespace Android.Runtime {
 			var o = Deref ((IntPtr) result);
 			DeleteRef ((IntPtr) result);
 			return o;
-		}
-
-		static IntPtr AddAndGet (this List<IntPtr> refs, IntPtr handle)
-		{
-			refs.Add (handle);
-			return handle;
 		}
 
 		// The connector of the Java method that the managed type overrides or implements, or null when
