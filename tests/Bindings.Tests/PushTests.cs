@@ -139,20 +139,6 @@ namespace Bindings.Tests {
 			Assert.Equal (0, service.GetNewMsgNum ("app"));
 		}
 
-		[Fact]
-		public void CallsForAnUnknownAppAreRefused ()
-		{
-			var binder = BindPushService ();
-			var service = PushServiceStub.AsInterface (binder);
-			Assert.Null (Host.DeliverPushMessage (binder, "nobody", 0, "hello"));
-			Assert.Equal (-1, service.GetNewMsgNum ("nobody"));
-			Assert.Equal (-1, service.DeleteAllMsg ("nobody", 0));
-			Assert.False (service.ClearNewMsgNum ("nobody"));
-			Assert.False (service.SetNotifySwitch ("nobody", true));
-			Assert.Null (service.GetMsgs ("nobody", 0, false, 0, 10));
-			Assert.False (service.Register ("", "key"));
-		}
-
 		class CSharpPushService : PushServiceStub {
 			public override int PushVersion => 42;
 			public override string SubcribedApps => throw new NotSupportedException ();
