@@ -79,15 +79,6 @@ static class Program {
 		JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass (iface), name, signature), args);
 	}
 
-	static IntPtr NewJavaObject (string className)
-	{
-		var cls = JNIEnv.FindClass (className);
-		var ctor = JNIEnv.GetMethodID (cls, "<init>", "()V");
-		var instance = JNIEnv.StartCreateInstance (cls, ctor);
-		JNIEnv.FinishCreateInstance (instance, cls, ctor);
-		return instance;
-	}
-
 	static void CallListeners ()
 	{
 		Console.WriteLine ("== listeners called from Java");
@@ -98,7 +89,7 @@ static class Program {
 		JavaCalls (listeners, Lightapp, "onSubscribeResult", "(ILjava/lang/String;)V", new JValue (FrontiaError.NoError), new JValue (app));
 		JavaCalls (listeners, Lightapp, "onUnsubscribeResult", "(ILjava/lang/String;)V", new JValue (FrontiaError.NoError), new JValue (app));
 		JavaCalls (listeners, Lightapp, "onUnbindLightResult", "(ILjava/lang/String;)V", new JValue (FrontiaError.ErrorAppIdEmpty), new JValue (app));
-		JavaCalls (listeners, Lightapp, "initialComplete", "(Lcom/baidu/android/pushservice/PushLightapp;)V", new JValue (NewJavaObject ("com/baidu/android/pushservice/PushLightapp")));
+		JavaCalls (listeners, Lightapp, "initialComplete", "(Lcom/baidu/android/pushservice/PushLightapp;)V", new JValue (Host.NewJavaObject ("com/baidu/android/pushservice/PushLightapp")));
 		JavaCalls (common, Frontia + "CommonMessageListener", "onFailure", "(ILjava/lang/String;)V", new JValue (FrontiaError.ErrorNetwork), new JValue (app));
 		JavaCalls (common, Frontia + "CommonMessageListener", "onSuccess", "()V");
 		JavaCalls (listeners, Frontia + "PushMessageListener", "onFailure", "(ILjava/lang/String;)V", new JValue (FrontiaError.ErrorParam), new JValue (app));
@@ -106,7 +97,7 @@ static class Program {
 		JavaCalls (listeners, "com/baidu/frontia/framework/IModule", "init", "(Ljava/lang/String;)V", new JValue (app));
 
 		Console.WriteLine ("== a Java light-app listener called from C#");
-		var java = Java.Lang.Object.GetObject<IPushLightappListener> (NewJavaObject ("stubs/baidu/RecordingListener"), JniHandleOwnership.TransferLocalRef);
+		var java = Java.Lang.Object.GetObject<IPushLightappListener> (Host.NewJavaObject ("stubs/baidu/RecordingListener"), JniHandleOwnership.TransferLocalRef);
 		java.OnSubscribeResult (FrontiaError.NoError, "weather");
 		java.OnUnbindLightResult (FrontiaError.ErrorBdussIsInvalid, "weather");
 		Console.WriteLine ($"the Java listener got: {java}");

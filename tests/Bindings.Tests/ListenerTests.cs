@@ -22,7 +22,7 @@ namespace Bindings.Tests {
 
 		static T JavaListener<T> () where T : class, IJavaObject
 		{
-			return Java.Lang.Object.GetObject<T> (PushTests.NewJavaObject (), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<T> (PushTests.NewJavaListener (), JniHandleOwnership.TransferLocalRef);
 		}
 
 		class Recording : Java.Lang.Object {
@@ -41,7 +41,7 @@ namespace Bindings.Tests {
 		{
 			const string Iface = "com/baidu/android/pushservice/IPushLightappListener";
 			var listener = new LightappListener ();
-			var lightapp = PushTests.NewJavaObject ("com/baidu/android/pushservice/PushLightapp");
+			var lightapp = Host.NewJavaObject ("com/baidu/android/pushservice/PushLightapp");
 			var app = JNIEnv.NewString ("app");
 			JavaCalls (listener, Iface, "onSubscribeResult", "(ILjava/lang/String;)V", new JValue (0), new JValue (app));
 			JavaCalls (listener, Iface, "onUnsubscribeResult", "(ILjava/lang/String;)V", new JValue (1), new JValue (app));

@@ -21,15 +21,11 @@ namespace Bindings.Tests {
 			return Host.BindService ("com.baidu.android.pushservice.aidl.IPushService");
 		}
 
-		// A Java object made as Java code makes it; stubs/baidu/RecordingListener implements every Baidu
-		// listener and keeps its calls.
-		internal static IntPtr NewJavaObject (string className = "stubs/baidu/RecordingListener")
+		// A Java object of stubs/baidu/RecordingListener, which implements every Baidu listener and keeps
+		// its calls.
+		internal static IntPtr NewJavaListener ()
 		{
-			var cls = JNIEnv.FindClass (className);
-			var ctor = JNIEnv.GetMethodID (cls, "<init>", "()V");
-			var listener = JNIEnv.StartCreateInstance (cls, ctor);
-			JNIEnv.FinishCreateInstance (listener, cls, ctor);
-			return listener;
+			return Host.NewJavaObject ("stubs/baidu/RecordingListener");
 		}
 
 		[Fact]
@@ -168,7 +164,7 @@ namespace Bindings.Tests {
 			using var service = new CSharpPushService ();
 			var iface = JNIEnv.FindClass ("com/baidu/android/pushservice/aidl/IPushService");
 			var app = JNIEnv.NewString ("app");
-			var listener = NewJavaObject ();
+			var listener = NewJavaListener ();
 			Assert.Equal (42, JNIEnv.CallIntMethod (service.Handle, JNIEnv.GetMethodID (iface, "getPushVersion", "()I")));
 			Assert.True (JNIEnv.CallBooleanMethod (service.Handle, JNIEnv.GetMethodID (iface, "register", "(Ljava/lang/String;Ljava/lang/String;)Z"), new JValue (app), new JValue (app)));
 			var msgs = JNIEnv.CallObjectMethod (service.Handle, JNIEnv.GetMethodID (iface, "getMsgs", "(Ljava/lang/String;IZII)Ljava/lang/String;"),

@@ -1,5 +1,6 @@
 // Stand-in for the Android runtime's start-up and for bindService: Start registers the type mappings
-// of every assembly, loaded now or later; BindService gives the binder of a stand-in service.
+// of every assembly, loaded now or later; BindService gives the binder of a stand-in service, made,
+// as every Java object of the SDKs' side, by NewJavaObject.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -33,11 +34,18 @@ namespace Android.Runtime {
 		// A new instance of the service that implements the aidl interface of this descriptor.
 		public static IBinder BindService (string descriptor)
 		{
-			var cls = JNIEnv.FindClass (services [descriptor]);
-			var service = JNIEnv.StartCreateInstance (cls, IntPtr.Zero);
-			JNIEnv.FinishCreateInstance (service, "()V");
+			return Java.Lang.Object.GetObject<IBinder> (NewJavaObject (services [descriptor]), JniHandleOwnership.TransferLocalRef);
+		}
+
+		// A new instance of the Java class, made as Java code makes it; gives a local reference.
+		public static IntPtr NewJavaObject (string className)
+		{
+			var cls = JNIEnv.FindClass (className);
+			var ctor = JNIEnv.GetMethodID (cls, "<init>", "()V");
+			var instance = JNIEnv.StartCreateInstance (cls, ctor);
+			JNIEnv.FinishCreateInstance (instance, cls, ctor);
 			JNIEnv.DeleteLocalRef (cls);
-			return Java.Lang.Object.GetObject<IBinder> (service, JniHandleOwnership.TransferLocalRef);
+			return instance;
 		}
 
 		// What the push server does: a message of the given type for the app; gives its id.
