@@ -31,7 +31,9 @@ namespace Android.OS {
 		public static Parcel Obtain ()
 		{
 			var cls = JNIEnv.FindClass ("android/os/Parcel");
-			return GetObject<Parcel> (JNIEnv.CallStaticObjectMethod (cls, JNIEnv.GetStaticMethodID (cls, "obtain", "()Landroid/os/Parcel;")), JniHandleOwnership.TransferLocalRef);
+			var parcel = GetObject<Parcel> (JNIEnv.CallStaticObjectMethod (cls, JNIEnv.GetStaticMethodID (cls, "obtain", "()Landroid/os/Parcel;")), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (cls);
+			return parcel;
 		}
 
 		public string ReadString ()

@@ -94,9 +94,7 @@ namespace Android.Runtime {
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
 		{
 			var cls = Jvm.ClassOf (Jvm.Deref (instance));
-			var id = Jvm.MethodId (cls, "<init>", jniCtorSignature);
-			Jvm.Invoke (instance, cls, id, constructorParameters);
-			Jvm.DeleteRef (id);
+			Jvm.Invoke (instance, cls, Jvm.MethodId (cls, "<init>", jniCtorSignature), constructorParameters);
 		}
 
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)

@@ -58,6 +58,7 @@ namespace Android.Runtime {
 		public const int InterfaceTransaction = 0x5F4E5446;
 		static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass> ();
 		static readonly Dictionary<(Type, string), Delegate> connectors = new Dictionary<(Type, string), Delegate> ();
+		static readonly Dictionary<(JavaClass, string), IntPtr> methodIds = new Dictionary<(JavaClass, string), IntPtr> ();
 
 		static Jvm ()
 		{
@@ -172,9 +173,14 @@ namespace Android.Runtime {
 				GCHandle.FromIntPtr (handle).Free ();
 		}
 
+		// One ID a method, kept while the process runs, as a JVM's method IDs are.
 		public static IntPtr MethodId (JavaClass cls, string name, string signature)
 		{
-			return NewRef (new MethodId { Class = cls, Name = name, Signature = signature });
+			lock (methodIds) {
+				if (!methodIds.TryGetValue ((cls, name + signature), out var id))
+					methodIds [(cls, name + signature)] = id = NewRef (new MethodId { Class = cls, Name = name, Signature = signature });
+				return id;
+			}
 		}
 
 		static List<char> Kinds (string signature)
@@ -238,7 +244,7 @@ namespace Android.Runtime {
 		public static object Call (JavaObject self, JavaClass cls, string name, string signature, params object[] args)
 		{
 			var kinds = Kinds (signature);
-			var refs = new List<IntPtr> { NewRef (self), MethodId (self.Class, name, signature) };
+			var refs = new List<IntPtr> { NewRef (self) };
 			var values = new JValue [args.Length];
 			for (int i = 0; i < args.Length; i++) {
 				if (kinds [i] == 'L') {
@@ -247,7 +253,7 @@ namespace Android.Runtime {
 				} else
 					values [i] = args [i] is bool b ? new JValue (b) : new JValue (Convert.ToInt64 (args [i]));
 			}
-			var result = Invoke (refs [0], cls, refs [1], values);
+			var result = Invoke (refs [0], cls, MethodId (self.Class, name, signature), values);
 			refs.ForEach (DeleteRef);
 			if (kinds [kinds.Count - 1] != 'L')
 				return result;
