@@ -12,8 +12,8 @@ namespace Com.Baidu.Android.Pushservice {
 		/// Filled by JNIEnv.FindClass on the first read of class_ref and reused afterwards, so the
 		/// class lookup runs once per process rather than on every call.
 		/// </summary>
-		internal static new IntPtr java_class_handle;
-		internal static new IntPtr class_ref {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/baidu/android/pushservice/Internal", ref java_class_handle);
 			}
